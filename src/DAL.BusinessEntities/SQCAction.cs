@@ -1,0 +1,184 @@
+using System;
+using System.Xml.Serialization;
+
+namespace BraveNor.LIMS.DAL.BusinessEntities
+{
+    [Serializable()]
+    public class SQCAction
+    {
+        private int rCount;
+
+        private int sQCActionIDField;
+
+        private string nameField;
+
+        private System.Nullable<int> locationIDField;
+        private System.Nullable<short> divisionIDField;
+        
+
+        private System.Nullable<int> flagsField;
+
+        private System.Nullable<System.DateTime> createdOnField;
+
+        private string createdByField;
+
+        private System.Nullable<System.DateTime> lastUpdatedOnField;
+
+        private string lastUpdatedByField;
+
+        private string actionRequiredField;
+
+
+        public SQCAction()
+        {
+        }
+
+
+        public SQCAction(int sQCActionID, string name, System.Nullable<int> locationID, System.Nullable<short> divisionID, 
+            System.Nullable<int> flags, System.Nullable<System.DateTime> createdOn, string createdBy, System.Nullable<System.DateTime> lastUpdatedOn, string lastUpdatedBy)
+        {
+            this.sQCActionIDField = sQCActionID;
+            this.nameField = name;
+            this.locationIDField = locationID;
+            this.divisionIDField = divisionID;
+            this.flagsField = flags;
+            this.createdOnField = createdOn;
+            this.createdByField = createdBy;
+            this.lastUpdatedOnField = lastUpdatedOn;
+            this.lastUpdatedByField = lastUpdatedBy;
+        }
+
+        public int RCount
+        {
+            get
+            {
+                return this.rCount;
+            }
+            set
+            {
+                rCount = value;
+            }
+        }
+
+
+        public int SQCActionID
+        {
+            get
+            {
+                return this.sQCActionIDField;
+            }
+            set
+            {
+                this.sQCActionIDField = value;
+            }
+        }
+
+        public string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+        public System.Nullable<int> LocationID
+        {
+            get
+            {
+                return this.locationIDField;
+            }
+            set
+            {
+                this.locationIDField = value;
+            }
+        }
+
+        public System.Nullable<short> DivisionID
+        {
+            get
+            {
+                return this.divisionIDField;
+            }
+            set
+            {
+                this.divisionIDField = value;
+            }
+        }
+
+        public System.Nullable<int> Flags
+        {
+            get
+            {
+                return this.flagsField;
+            }
+            set
+            {
+                this.flagsField = value;
+            }
+        }
+
+        public System.Nullable<System.DateTime> CreatedOn
+        {
+            get
+            {
+                return this.createdOnField;
+            }
+            set
+            {
+                this.createdOnField = value;
+            }
+        }
+
+        public string CreatedBy
+        {
+            get
+            {
+                return this.createdByField;
+            }
+            set
+            {
+                this.createdByField = value;
+            }
+        }
+
+        public System.Nullable<System.DateTime> LastUpdatedOn
+        {
+            get
+            {
+                return this.lastUpdatedOnField;
+            }
+            set
+            {
+                this.lastUpdatedOnField = value;
+            }
+        }
+
+        public string LastUpdatedBy
+        {
+            get
+            {
+                return this.lastUpdatedByField;
+            }
+            set
+            {
+                this.lastUpdatedByField = value;
+            }
+        }
+
+        public string ActionRequired
+        {
+            get
+            {
+                return this.actionRequiredField;
+            }
+            set
+            {
+                this.actionRequiredField = value;
+            }
+        }
+    }
+}

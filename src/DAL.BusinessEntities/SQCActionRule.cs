@@ -1,0 +1,214 @@
+using System;
+using System.Xml.Serialization;
+
+namespace BraveNor.LIMS.DAL.BusinessEntities
+{
+    [Serializable()]
+    public class SQCActionRule
+    {
+        private int rCount;
+
+        private int sQCActionRuleIDField;
+
+        private System.Nullable<int> stageIDField;
+
+        private string nameField;
+
+        private System.Nullable<short> divisionIDField;
+        private System.Nullable<int> locationIDField;
+        private System.Nullable<bool> activeField;
+        
+
+        private System.Nullable<int> flagsField;
+
+        private System.Nullable<System.DateTime> createdOnField;
+
+        private string createdByField;
+
+        private System.Nullable<System.DateTime> lastUpdatedOnField;
+
+        private string lastUpdatedByField;
+
+        private string actionRequiredField;
+
+
+        public SQCActionRule()
+        {
+        }
+
+
+        public SQCActionRule(int sQCActionRuleID, System.Nullable<int> stageID, string name, System.Nullable<short> divisionID, 
+            System.Nullable<int> locationID, System.Nullable<bool> active, System.Nullable<int> flags, 
+            System.Nullable<System.DateTime> createdOn, string createdBy, System.Nullable<System.DateTime> lastUpdatedOn, string lastUpdatedBy)
+        {
+            this.sQCActionRuleIDField = sQCActionRuleID;
+            this.stageIDField = stageID;
+            this.nameField = name;
+            this.divisionIDField = divisionID;
+            this.locationIDField = locationID;
+            this.activeField = active;
+            this.flagsField = flags;
+            this.createdOnField = createdOn;
+            this.createdByField = createdBy;
+            this.lastUpdatedOnField = lastUpdatedOn;
+            this.lastUpdatedByField = lastUpdatedBy;
+        }
+
+        public int RCount
+        {
+            get
+            {
+                return this.rCount;
+            }
+            set
+            {
+                rCount = value;
+            }
+        }
+
+
+        public int SQCActionRuleID
+        {
+            get
+            {
+                return this.sQCActionRuleIDField;
+            }
+            set
+            {
+                this.sQCActionRuleIDField = value;
+            }
+        }
+
+        public System.Nullable<int> StageID
+        {
+            get
+            {
+                return this.stageIDField;
+            }
+            set
+            {
+                this.stageIDField = value;
+            }
+        }
+
+        public string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+        public System.Nullable<short> DivisionID
+        {
+            get
+            {
+                return this.divisionIDField;
+            }
+            set
+            {
+                this.divisionIDField = value;
+            }
+        }
+
+        public System.Nullable<int> LocationID
+        {
+            get
+            {
+                return this.locationIDField;
+            }
+            set
+            {
+                this.locationIDField = value;
+            }
+        }
+
+        public System.Nullable<bool> Active
+        {
+            get
+            {
+                return this.activeField;
+            }
+            set
+            {
+                this.activeField = value;
+            }
+        }
+
+        public System.Nullable<int> Flags
+        {
+            get
+            {
+                return this.flagsField;
+            }
+            set
+            {
+                this.flagsField = value;
+            }
+        }
+
+        public System.Nullable<System.DateTime> CreatedOn
+        {
+            get
+            {
+                return this.createdOnField;
+            }
+            set
+            {
+                this.createdOnField = value;
+            }
+        }
+
+        public string CreatedBy
+        {
+            get
+            {
+                return this.createdByField;
+            }
+            set
+            {
+                this.createdByField = value;
+            }
+        }
+
+        public System.Nullable<System.DateTime> LastUpdatedOn
+        {
+            get
+            {
+                return this.lastUpdatedOnField;
+            }
+            set
+            {
+                this.lastUpdatedOnField = value;
+            }
+        }
+
+        public string LastUpdatedBy
+        {
+            get
+            {
+                return this.lastUpdatedByField;
+            }
+            set
+            {
+                this.lastUpdatedByField = value;
+            }
+        }
+
+        public string ActionRequired
+        {
+            get
+            {
+                return this.actionRequiredField;
+            }
+            set
+            {
+                this.actionRequiredField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,461 @@
+namespace BraveNor.LIMS.DAL.BusinessEntities {
+    using System;
+    
+    
+    public class JobElement {
+        
+        private int rCount;
+        
+        private System.Nullable<bool> allowNegativesField;
+        
+        private string analysisCodeField;
+        
+        private string createdByField;
+        
+        private System.Nullable<System.DateTime> createdOnField;
+        
+        private string detectionLimitField;
+        
+        private string digestCodeField;
+        
+        private System.Nullable<int> displayOrderField;
+        
+        private int elementIDField;
+        
+        private string elementNameField;
+        
+        private string elementSymbolField;
+        
+        private System.Nullable<int> equationIDField;
+        
+        private System.Nullable<int> flagsField;
+        
+        private int jobElementIDField;
+        
+        private long jobIDField;
+        
+        private string lastUpdatedByField;
+        
+        private System.Nullable<System.DateTime> lastUpdatedOnField;
+        
+        private int locationIDField;
+        
+        private System.Nullable<bool> printWorkSheetField;
+        
+        private bool reportedField;
+        
+        private string reportedNameField;
+        
+        private System.Nullable<int> reportOrderField;
+        
+        private string resultIncrementField;
+        
+        private System.Nullable<int> significantFigureField;
+        
+        private int unitIDField;
+        
+        private string weightColumnField;
+
+        private System.Nullable<bool> isSignedOffField;
+
+        private System.Nullable<System.DateTime> signedOnField;
+
+        private string signedByField;
+
+        private System.Nullable<decimal> catchWeightField;
+
+        private string equationField;
+
+        private string minDLField;
+
+        private string maxDLField;
+
+        private System.Nullable<int> schemeIDField;
+
+        private System.Nullable<short> suiteReplicateCountField;
+        
+        public JobElement() {
+        }
+        
+        public JobElement(
+                    System.Nullable<bool> allowNegatives, 
+                    string analysisCode, 
+                    string createdBy, 
+                    System.Nullable<System.DateTime> createdOn, 
+                    string detectionLimit, 
+                    string digestCode, 
+                    int elementID, 
+                    string elementName, 
+                    string elementSymbol, 
+                    System.Nullable<int> equationID, 
+                    System.Nullable<int> flags, 
+                    int jobElementID, 
+                    int jobID, 
+                    string lastUpdatedBy, 
+                    System.Nullable<System.DateTime> lastUpdatedOn, 
+                    int locationID, 
+                    System.Nullable<bool> printWorkSheet, 
+                    bool reported, 
+                    string reportedName, 
+                    System.Nullable<int> reportOrder, 
+                    string resultIncrement, 
+                    System.Nullable<int> significantFigure, 
+                    int unitID, 
+                    string weightColumn,
+                    bool isSignedOff,
+                    DateTime signedOn,
+                    string signedBy,
+                    decimal? catchWeight,
+                    string minDL,
+                    string maxDL,
+                    int? schemeID,
+                    short? suiteReplicateCount) {
+            this.allowNegativesField = allowNegatives;
+            this.analysisCodeField = analysisCode;
+            this.createdByField = createdBy;
+            this.createdOnField = createdOn;
+            this.detectionLimitField = detectionLimit;
+            this.digestCodeField = digestCode;
+            this.elementIDField = elementID;
+            this.elementNameField = elementName;
+            this.elementSymbolField = elementSymbol;
+            this.equationIDField = equationID;
+            this.flagsField = flags;
+            this.jobElementIDField = jobElementID;
+            this.jobIDField = jobID;
+            this.lastUpdatedByField = lastUpdatedBy;
+            this.lastUpdatedOnField = lastUpdatedOn;
+            this.locationIDField = locationID;
+            this.printWorkSheetField = printWorkSheet;
+            this.reportedField = reported;
+            this.reportedNameField = reportedName;
+            this.reportOrderField = reportOrder;
+            this.resultIncrementField = resultIncrement;
+            this.significantFigureField = significantFigure;
+            this.unitIDField = unitID;
+            this.weightColumnField = weightColumn;
+            IsSignedOff = isSignedOff;
+            SignedOn = signedOn;
+            SignedBy = signedBy;
+            this.catchWeightField = catchWeight;
+            this.minDLField = minDL;
+            this.maxDLField = maxDL;
+            this.schemeIDField = schemeID;
+            this.suiteReplicateCountField = suiteReplicateCount;
+        }
+        
+        public int RCount {
+            get {
+                return this.rCount;
+            }
+            set {
+                this.rCount = value;
+            }
+        }
+        
+        public System.Nullable<bool> AllowNegatives {
+            get {
+                return this.allowNegativesField;
+            }
+            set {
+                this.allowNegativesField = value;
+            }
+        }
+        
+        public string AnalysisCode {
+            get {
+                return this.analysisCodeField;
+            }
+            set {
+                this.analysisCodeField = value;
+            }
+        }
+        
+        public string CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+        
+        public System.Nullable<System.DateTime> CreatedOn {
+            get {
+                return this.createdOnField;
+            }
+            set {
+                this.createdOnField = value;
+            }
+        }
+        
+        public string DetectionLimit {
+            get {
+                return this.detectionLimitField;
+            }
+            set {
+                this.detectionLimitField = value;
+            }
+        }
+        
+        public string DigestCode {
+            get {
+                return this.digestCodeField;
+            }
+            set {
+                this.digestCodeField = value;
+            }
+        }
+        
+        public System.Nullable<int> DisplayOrder {
+            get {
+                return this.displayOrderField;
+            }
+            set {
+                this.displayOrderField = value;
+            }
+        }
+        
+        public int ElementID {
+            get {
+                return this.elementIDField;
+            }
+            set {
+                this.elementIDField = value;
+            }
+        }
+        
+        public string ElementName {
+            get {
+                return this.elementNameField;
+            }
+            set {
+                this.elementNameField = value;
+            }
+        }
+        
+        public string ElementSymbol {
+            get {
+                return this.elementSymbolField;
+            }
+            set {
+                this.elementSymbolField = value;
+            }
+        }
+        
+        public System.Nullable<int> EquationID {
+            get {
+                return this.equationIDField;
+            }
+            set {
+                this.equationIDField = value;
+            }
+        }
+        
+        public System.Nullable<int> Flags {
+            get {
+                return this.flagsField;
+            }
+            set {
+                this.flagsField = value;
+            }
+        }
+        
+        public int JobElementID {
+            get {
+                return this.jobElementIDField;
+            }
+            set {
+                this.jobElementIDField = value;
+            }
+        }
+        
+        public long JobID {
+            get {
+                return this.jobIDField;
+            }
+            set {
+                this.jobIDField = value;
+            }
+        }
+        
+        public string LastUpdatedBy {
+            get {
+                return this.lastUpdatedByField;
+            }
+            set {
+                this.lastUpdatedByField = value;
+            }
+        }
+        
+        public System.Nullable<System.DateTime> LastUpdatedOn {
+            get {
+                return this.lastUpdatedOnField;
+            }
+            set {
+                this.lastUpdatedOnField = value;
+            }
+        }
+        
+        public int LocationID {
+            get {
+                return this.locationIDField;
+            }
+            set {
+                this.locationIDField = value;
+            }
+        }
+        
+        public System.Nullable<bool> PrintWorkSheet {
+            get {
+                return this.printWorkSheetField;
+            }
+            set {
+                this.printWorkSheetField = value;
+            }
+        }
+        
+        public bool Reported {
+            get {
+                return this.reportedField;
+            }
+            set {
+                this.reportedField = value;
+            }
+        }
+        
+        public string ReportedName {
+            get {
+                return this.reportedNameField;
+            }
+            set {
+                this.reportedNameField = value;
+            }
+        }
+        
+        public System.Nullable<int> ReportOrder {
+            get {
+                return this.reportOrderField;
+            }
+            set {
+                this.reportOrderField = value;
+            }
+        }
+        
+        public string ResultIncrement {
+            get {
+                return this.resultIncrementField;
+            }
+            set {
+                this.resultIncrementField = value;
+            }
+        }
+        
+        public System.Nullable<int> SignificantFigure {
+            get {
+                return this.significantFigureField;
+            }
+            set {
+                this.significantFigureField = value;
+            }
+        }
+        
+        public int UnitID {
+            get {
+                return this.unitIDField;
+            }
+            set {
+                this.unitIDField = value;
+            }
+        }
+        
+        public string WeightColumn {
+            get {
+                return this.weightColumnField;
+            }
+            set {
+                this.weightColumnField = value;
+            }
+        }
+        public bool? IsSignedOff {
+            get {
+                return isSignedOffField;
+            }
+            set {
+                isSignedOffField = value;
+            }
+        }
+
+        public DateTime? SignedOn {
+            get {
+                return signedOnField;
+            }
+            set {
+                signedOnField = value;
+            }
+        }
+
+        public string SignedBy {
+            get {
+                return signedByField;
+            }
+            set {
+                signedByField = value;
+            }
+        }
+
+        public decimal? CatchWeight {
+            get {
+                return catchWeightField;
+            }
+            set {
+                catchWeightField = value;
+            }
+        }
+
+        public string Equation {
+            get {
+                return equationField;
+            }
+            set {
+                equationField = value;
+            }
+        }
+
+        public string MinDL {
+            get {
+                return minDLField;
+            }
+            set {
+                minDLField = value;
+            }
+        }
+
+        public string MaxDL {
+            get {
+                return maxDLField;
+            }
+            set {
+                maxDLField = value;
+            }
+        }
+
+        public int? SchemeID {
+            get {
+                return schemeIDField;
+            }
+            set {
+                schemeIDField = value;
+            }
+        }
+
+        public short? SuiteReplicateCount {
+            get {
+                return suiteReplicateCountField;
+            }
+            set {
+                suiteReplicateCountField = value;
+            }
+        }
+    }
+}

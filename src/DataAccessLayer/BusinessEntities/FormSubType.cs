@@ -1,0 +1,142 @@
+namespace BraveNor.LIMS.DAL.BusinessEntities
+{
+
+
+
+    [System.SerializableAttribute()]
+    public class FormSubType
+    {
+        private int rCount;
+
+        private int formSubTypeIDField;
+
+        private string formSubTypeNameField;
+
+        private System.Nullable<int> flagsField;
+
+        private System.Nullable<System.DateTime> createdOnField;
+
+        private string createdByField;
+
+        private System.Nullable<System.DateTime> lastUpdatedOnField;
+
+        private string lastUpdatedByField;
+
+        public FormSubType()
+        {
+        }
+
+        public FormSubType(int formSubTypeID, string formSubTypeName, System.Nullable<int> flags, System.Nullable<System.DateTime> createdOn, string createdBy, System.Nullable<System.DateTime> lastUpdatedOn, string lastUpdatedBy)
+        {
+            formSubTypeIDField = formSubTypeID;
+            formSubTypeNameField = formSubTypeName;
+            flagsField = flags;
+            createdOnField = createdOn;
+            createdByField = createdBy;
+            lastUpdatedOnField = lastUpdatedOn;
+            lastUpdatedByField = lastUpdatedBy;
+
+        }
+        public int RCount
+        {
+            get
+            {
+                return this.rCount;
+            }
+            set
+            {
+                this.rCount = value;
+            }
+        }
+
+        public int FormSubTypeID
+        {
+            get
+            {
+                return this.formSubTypeIDField;
+            }
+            set
+            {
+                this.formSubTypeIDField = value;
+            }
+        }
+
+
+        public string FormSubTypeName
+        {
+            get
+            {
+                return this.formSubTypeNameField;
+            }
+            set
+            {
+                this.formSubTypeNameField = value;
+            }
+        }
+
+
+        public System.Nullable<int> Flags
+        {
+            get
+            {
+                return this.flagsField;
+            }
+            set
+            {
+                this.flagsField = value;
+            }
+        }
+
+
+        public System.Nullable<System.DateTime> CreatedOn
+        {
+            get
+            {
+                return this.createdOnField;
+            }
+            set
+            {
+                this.createdOnField = value;
+            }
+        }
+
+
+        public string CreatedBy
+        {
+            get
+            {
+                return this.createdByField;
+            }
+            set
+            {
+                this.createdByField = value;
+            }
+        }
+
+
+        public System.Nullable<System.DateTime> LastUpdatedOn
+        {
+            get
+            {
+                return this.lastUpdatedOnField;
+            }
+            set
+            {
+                this.lastUpdatedOnField = value;
+            }
+        }
+
+
+        public string LastUpdatedBy
+        {
+            get
+            {
+                return this.lastUpdatedByField;
+            }
+            set
+            {
+                this.lastUpdatedByField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,143 @@
+namespace BraveNor.LIMS.DAL.BusinessEntities
+{
+
+
+
+    [System.SerializableAttribute()]
+
+    public class FormType
+    {
+        private int rCount;
+
+        private int formTypeIDField;
+
+        private string formTypeNameField;
+
+        private System.Nullable<int> flagsField;
+
+        private System.Nullable<System.DateTime> createdOnField;
+
+        private string createdByField;
+
+        private System.Nullable<System.DateTime> lastUpdatedOnField;
+
+        private string lastUpdatedByField;
+
+        public FormType()
+        {
+        }
+
+        public FormType(int formTypeID, string formTypeName, System.Nullable<int> flags, System.Nullable<System.DateTime> createdOn, string createdBy, System.Nullable<System.DateTime> lastUpdatedOn, string lastUpdatedBy)
+        {
+            formTypeIDField = formTypeID;
+            formTypeNameField = formTypeName;
+            flagsField = flags;
+            createdOnField = createdOn;
+            createdByField = createdBy;
+            lastUpdatedOnField = lastUpdatedOn;
+            lastUpdatedByField = lastUpdatedBy;
+
+        }
+        public int RCount
+        {
+            get
+            {
+                return this.rCount;
+            }
+            set
+            {
+                this.rCount = value;
+            }
+        }
+
+        public int FormTypeID
+        {
+            get
+            {
+                return this.formTypeIDField;
+            }
+            set
+            {
+                this.formTypeIDField = value;
+            }
+        }
+
+
+        public string FormTypeName
+        {
+            get
+            {
+                return this.formTypeNameField;
+            }
+            set
+            {
+                this.formTypeNameField = value;
+            }
+        }
+
+
+        public System.Nullable<int> Flags
+        {
+            get
+            {
+                return this.flagsField;
+            }
+            set
+            {
+                this.flagsField = value;
+            }
+        }
+
+
+        public System.Nullable<System.DateTime> CreatedOn
+        {
+            get
+            {
+                return this.createdOnField;
+            }
+            set
+            {
+                this.createdOnField = value;
+            }
+        }
+
+
+        public string CreatedBy
+        {
+            get
+            {
+                return this.createdByField;
+            }
+            set
+            {
+                this.createdByField = value;
+            }
+        }
+
+
+        public System.Nullable<System.DateTime> LastUpdatedOn
+        {
+            get
+            {
+                return this.lastUpdatedOnField;
+            }
+            set
+            {
+                this.lastUpdatedOnField = value;
+            }
+        }
+
+
+        public string LastUpdatedBy
+        {
+            get
+            {
+                return this.lastUpdatedByField;
+            }
+            set
+            {
+                this.lastUpdatedByField = value;
+            }
+        }
+    }
+}
