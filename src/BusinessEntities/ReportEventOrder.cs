@@ -1,5 +1,4 @@
 using System;
-using BraveNor.LIMS.DAL.SqlClient;
 using System.Xml.Serialization;
 
 namespace BraveNor.LIMS.DAL.BusinessEntities

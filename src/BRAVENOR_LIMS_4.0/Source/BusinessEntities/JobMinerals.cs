@@ -18,6 +18,7 @@ namespace BraveNor.LIMS.DAL.BusinessEntities
 
         public JobMinerals(long jobID, System.String boxNo, System.String team, System.String jobCoordinator, System.String lotNo, System.String gradeOrdered, System.Nullable<bool> isMadeUpComposite, System.Nullable<bool> isNoMsds, System.String presentation, System.Nullable<bool> isActivated, System.Nullable<System.DateTime> isActivatedOn, System.String isAvtivatedBy, System.Nullable<int> flags, System.Nullable<System.DateTime> createdOn, System.String createdBy, System.Nullable<System.DateTime> lastUpdatedOn, System.String lastUpdatedBy)
         {
+            this.jobIDField = jobID;
             this.flagsField = flags;
             this.createdOnField = createdOn;
             this.createdByField = createdBy;
