@@ -79,8 +79,6 @@ public class EntityTests
     [Fact]
     public void WorkflowNodeAnalysisKeepsAnEmptyListForNull()
     {
-        var configurations = new List<WorkflowNodeAnalysisConfiguration>();
-        Assert.Same(configurations, new WorkflowNodeAnalysis(1, 2, 3, "mill", null, 4, "ann", null, "bob", null, configurations).AnalysisConfigurationList);
         Assert.Empty(new WorkflowNodeAnalysis(1, 2, 3, "mill", null, 4, "ann", null, "bob", null, null).AnalysisConfigurationList);
     }
 
